@@ -1,0 +1,236 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using HWMUI.Properties;
+
+namespace HWMUI
+{
+    public partial class Form_IO : Form
+    {
+        /// <summary>
+        /// Rebuilds the isolated DIO view of one port from a fresh hardware read: pins 0-7 show
+        /// inputs, pins 8-15 show outputs, and IO_Set[port, 1, pin] mirrors each bit read.
+        /// </summary>
+        private unsafe void updateIDIORelevantComponent(int portIndex)
+        {
+            byte b;
+            byte b2;
+            // The first byte holds the output bits and the second the input bits; pin i above 7
+            // maps to output bit i - 8.
+            this.FormParent.CAPI.GetIDIO[portIndex](&b, &b2);
+            // Outputs are drawn only when a sink or source mode is selected; otherwise pins 8-15
+            // keep their previous images.
+            var flag = this.listRadioButtonIDOSink[portIndex].Checked || this.listRadioButtonIDOSource[portIndex].Checked;
+            var flag2 = this.listRadioButtonIDISink[portIndex].Checked || this.listRadioButtonIDISource[portIndex].Checked;
+            for (var i = 0; i < 16; i++)
+            {
+                this.listListPictureBoxIODirection[portIndex][i].Enabled = false;
+                if (i > 7)
+                {
+                    if (flag)
+                    {
+                        this.listListPictureBoxIODirection[portIndex][i].BackgroundImage = Resources.btn_Out;
+                        this.listListPictureBoxIOData[portIndex][i].Enabled = true;
+                        // A set output bit shows High in source mode and Low in sink mode, so the
+                        // image tracks the line level rather than the bit.
+                        if ((b & (1 << i - 8)) > 0)
+                        {
+                            this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
+                                this.listRadioButtonIDOSource[portIndex].Checked
+                                    ? Resources.btn_High
+                                    : Resources.btn_Low;
+                            this.IO_Set[portIndex, 1, i] = true;
+                        }
+                        else
+                        {
+                            this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
+                                this.listRadioButtonIDOSource[portIndex].Checked
+                                    ? Resources.btn_Low
+                                    : Resources.btn_High;
+                            this.IO_Set[portIndex, 1, i] = false;
+                        }
+                    }
+                }
+                else if (flag2)
+                {
+                    this.listListPictureBoxIODirection[portIndex][i].BackgroundImage = Resources.btn_In;
+                    this.listListPictureBoxIOData[portIndex][i].Enabled = false;
+                    // Input polarity is the reverse of the output case: a set bit shows Low in
+                    // source mode and High in sink mode.
+                    if ((b2 & (1 << i)) > 0)
+                    {
+                        this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
+                            this.listRadioButtonIDISource[portIndex].Checked
+                                ? Resources.btn_Low
+                                : Resources.btn_High;
+                        this.IO_Set[portIndex, 1, i] = true;
+                    }
+                    else
+                    {
+                        this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
+                            this.listRadioButtonIDISource[portIndex].Checked
+                                ? Resources.btn_High
+                                : Resources.btn_Low;
+                        this.IO_Set[portIndex, 1, i] = false;
+                    }
+                }
+            }
+            if (flag2)
+            {
+                this.idoDataBackup[portIndex] = b2;
+                this.listLabelIDIData[portIndex].Text = b2.ToString("X2");
+            }
+            // When both groups are active the output byte is written second, so idoDataBackup ends
+            // up holding the output byte.
+            if (flag)
+            {
+                this.idoDataBackup[portIndex] = b;
+                this.listTextBoxIDOData[portIndex].Text = b.ToString("X2");
+            }
+        }
+
+        private void pictureBox_port_MouseLeave(object sender, EventArgs e)
+        {
+            Cursor = Cursors.Default;
+        }
+
+        private void pictureBox_port1_data_MouseEnter(object sender, EventArgs e)
+        {
+            // The Tag carries the pin index; this handler always reads port 0, and the port 2
+            // handler always reads port 1.
+            var num = Convert.ToInt32(((PictureBox)sender).Tag);
+            var num2 = 0;
+            EVENT_START = true;
+            if (IO_Set[num2, 0, num])
+            {
+                Cursor = Cursors.Hand;
+            }
+            else
+            {
+                Cursor = Cursors.Default;
+            }
+            EVENT_START = false;
+        }
+
+        private unsafe void pictureBox_GPIODirection_Click(object sender, EventArgs e)
+        {
+            // EVENT_START guards against re-entry while the hardware is reconfigured and the modal
+            // dialog is open.
+            if (EVENT_START)
+            {
+                return;
+            }
+            EVENT_START = true;
+            var num = Convert.ToInt32(((PictureBox)sender).Tag);
+            var num2 = 1 << num;
+            ushort num4;
+            byte b;
+            byte b2;
+            byte b3;
+            FormParent.CAPI.GetIOConfig[portIndex](&b, &b2, &b3, &num4);
+            var flag = !listRadioButtonIDIO[portIndex].Checked && listRadioButtonGPIO[portIndex].Checked;
+            // Captured before the toggle, so it is true when the pin had its direction bit clear
+            // and is now being switched.
+            var flag2 = (num4 & num2) == 0;
+            num4 = reverseAssignedBit(num4, (ushort)num2);
+            // Only the direction word is toggled; the second and third config bytes are written
+            // back unchanged, with 0 as the first argument.
+            FormParent.CAPI.SetIOConfig[portIndex](0, b2, b3, num4);
+            if (flag2 && flag)
+            {
+                // The panel stays disabled while the dialog runs, and the dialog's choice comes
+                // back through GPIO_back_value to set the pin's initial level.
+                gpioDirectoin[portIndex] |= num2;
+                listPanelPortPhoto[portIndex].Enabled = false;
+                new FormIOGpioSet
+                {
+                    Owner = this,
+                    PORT_father = portIndex,
+                    BIT_father = num
+                }.ShowDialog();
+                ushort num5;
+                FormParent.CAPI.GetGPIO[portIndex](&num5);
+                if (GPIO_back_value)
+                {
+                    num5 |= (ushort)num2;
+                }
+                else
+                {
+                    num5 &= (ushort)~num2;
+                }
+                FormParent.CAPI.SetGPIO[portIndex](num5);
+                listPanelPortPhoto[portIndex].Enabled = true;
+            }
+            updateGPIORelevantComponent(portIndex);
+            EVENT_START = false;
+        }
+
+        /// <summary>
+        /// Flips only the masked bits, for example data 0x0005 with mask 0x0004 gives 0x0001.
+        /// </summary>
+        private ushort reverseAssignedBit(ushort data, ushort bitMask)
+        {
+            if ((data & bitMask) > 0)
+            {
+                return data &= (ushort)~bitMask;
+            }
+            return data |= bitMask;
+        }
+
+        private unsafe void pictureBox_IDIOrGPIOData_Click(object sender, EventArgs e)
+        {
+            var tag = (PictureBox)sender;
+            var num = Convert.ToInt32(tag.Tag);
+            ushort num2;
+            if (listRadioButtonGPIO[portIndex].Checked)
+            {
+                ushort num3 = (ushort)(1 << num);
+                FormParent.CAPI.GetGPIO[portIndex](&num2);
+                num2 = reverseAssignedBit(num2, num3);
+                FormParent.CAPI.SetGPIO[portIndex](num2);
+                // The short pause gives the hardware time to settle before the pins are read back
+                // for display.
+                Thread.Sleep(100);
+                updateGPIORelevantComponent(portIndex);
+                return;
+            }
+            // Data clicks on the IDIO path only come from output pins 8-15, so pin 12 gives mask
+            // 0x10.
+            var b = (byte)(1 << num - 8);
+            byte b2;
+            byte b3;
+            FormParent.CAPI.GetIDIO[portIndex](&b2, &b3);
+            // Only the output byte is toggled and written back; the input byte that was read is
+            // not used here.
+            b2 = (byte)reverseAssignedBit(b2, b);
+            FormParent.CAPI.SetDIO_[portIndex](b2);
+            Thread.Sleep(100);
+            updateIDIORelevantComponent(portIndex);
+        }
+
+        private void pictureBox_port2_data_MouseEnter(object sender, EventArgs e)
+        {
+            var num = Convert.ToInt32(((PictureBox)sender).Tag);
+            var num2 = 1;
+            EVENT_START = true;
+            if (IO_Set[num2, 0, num])
+            {
+                Cursor = Cursors.Hand;
+            }
+            else
+            {
+                Cursor = Cursors.Default;
+            }
+            EVENT_START = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -149,7 +149,7 @@ HWMUI
 		/// Each tile's Tag holds its page index as a string, for example "3" for thermal, which is
 		/// also the index into the parent's lists.
 		/// </summary>
-		void pictureBox_Mainpage_Click(object sender, EventArgs e)
+		internal void pictureBox_Mainpage_Click(object sender, EventArgs e)
 		{
 			int i = Convert.ToInt32(((PictureBox)(sender)).Tag);
 			add_To_listSubForm(i);

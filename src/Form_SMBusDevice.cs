@@ -214,7 +214,7 @@ namespace HWMUI
             WrLeave = false;
         }
 
-        private void pictureBox_SMBusRead_Click(object sender, EventArgs e)
+        private unsafe void pictureBox_SMBusRead_Click(object sender, EventArgs e)
         {
             byte data = 0;
             if (WrLeave)
@@ -233,7 +233,7 @@ namespace HWMUI
                 return;
             try
             {
-                if (FormParent.CAPI.SMB_READ((byte)Slave_Adderss[0], (byte)Register[0], ref data))
+                if (FormParent.CAPI.SMB_READ((byte)Slave_Adderss[0], (byte)Register[0], &data))
                 {
                     // On failure, data stays unused and the field shows the previous Bus_data[1].
                     Bus_data[1] = data;

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using HWMUI;
+using Xunit;
+
+namespace HWMUI.Tests
+{
+    /// <summary>
+    /// One main window for the whole run, built as Program builds it, on its own UI thread, over
+    /// the board stand-in loaded with Board below. Form_Overview closes its static gate for good
+    /// when its page closes, so the window is closed only at the end of the run.
+    /// </summary>
+    public class ParentFixture : IDisposable
+    {
+        public const string Board = @"revision C
+version 2 7 31 405
+com 0 0
+com 1 1
+com 3 0
+poe 2 0x0F 0x00 0x0F
+poe 5 0x05 0x0A 0x03
+io 0x5A
+smbus 0x50
+cpu_voltage 100
+cpu_temperature 52
+fan_rpm 5000
+voltages 1.05 1.80 12.10 5.04 3.29
+";
+
+        public Form_Parent Parent;
+        private readonly Thread uiThread;
+
+        public ParentFixture()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "hwmui-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "proc"));
+            File.WriteAllText(Path.Combine(dir, "board.txt"), Board);
+            File.WriteAllText(Path.Combine(dir, "proc", "meminfo"), "MemTotal:        8290000 kB\nMemFree:         1000 kB\n");
+            Environment.SetEnvironmentVariable("HWMUI_DEVICE_FILE", Path.Combine(dir, "board.txt"));
+            Environment.SetEnvironmentVariable("HWMUI_SYSROOT", dir);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry"));
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Exception failure = null;
+            uiThread = new Thread(() =>
+            {
+                try
+                {
+                    Parent = new Form_Parent();
+                    Parent.Shown += (sender, e) => shown.Set();
+                    Application.Run(Parent);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                    shown.Set();
+                }
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+            Assert.True(shown.WaitOne(30000), "the main window did not show");
+            Assert.Null(failure);
+        }
+
+        public T Ui<T>(Func<T> func)
+        {
+            return (T)Parent.Invoke(func);
+        }
+
+        public void Ui(Action action)
+        {
+            Parent.Invoke(action);
+        }
+
+        /// <summary>
+        /// A private member of a page, read as the page's own code reads it.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Clicks a control through its own Click event, as a mouse click does.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public void Dispose()
+        {
+            Ui(() => Parent.Close());
+            Assert.True(uiThread.Join(30000), "the main window did not close");
+        }
+    }
+
+    [CollectionDefinition("Form_Parent")]
+    public class ParentCollection : ICollectionFixture<ParentFixture>
+    {
+    }
+}

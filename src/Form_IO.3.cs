@@ -77,11 +77,9 @@ namespace HWMUI
             }
             if (flag2)
             {
-                this.idoDataBackup[portIndex] = b2;
+                this.idiDataBackup[portIndex] = b2;
                 this.listLabelIDIData[portIndex].Text = b2.ToString("X2");
             }
-            // When both groups are active the output byte is written second, so idoDataBackup ends
-            // up holding the output byte.
             if (flag)
             {
                 this.idoDataBackup[portIndex] = b;

@@ -1,5 +1,8 @@
 using System;
+using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Resources;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -42,6 +45,9 @@ voltages 1.05 1.80 12.10 5.04 3.29
             Environment.SetEnvironmentVariable("HWMUI_DEVICE_FILE", Path.Combine(dir, "board.txt"));
             Environment.SetEnvironmentVariable("HWMUI_SYSROOT", dir);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry"));
+
+            Type resources = typeof(Form_Parent).Assembly.GetType("HWMUI.Properties.Resources");
+            resources.GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new NamingResourceManager(resources));
 
             ManualResetEvent shown = new ManualResetEvent(false);
             Exception failure = null;
@@ -89,6 +95,34 @@ voltages 1.05 1.80 12.10 5.04 3.29
         public static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The name of the program's resource image that a control shows.
+        /// </summary>
+        public static string ImageName(Image image)
+        {
+            return (string)image?.Tag;
+        }
+
+        /// <summary>
+        /// The program's resources, each image tagged with its name, so that a test can tell the
+        /// blank placeholders apart.
+        /// </summary>
+        private class NamingResourceManager : ResourceManager
+        {
+            public NamingResourceManager(Type resources) : base("HWMUI.Properties.Resources", resources.Assembly)
+            {
+            }
+
+            public override object GetObject(string name, CultureInfo culture)
+            {
+                object value = base.GetObject(name, culture);
+                Image image = value as Image;
+                if (image != null)
+                    image.Tag = name;
+                return value;
+            }
         }
 
         public void Dispose()

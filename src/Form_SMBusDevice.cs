@@ -172,7 +172,7 @@ namespace HWMUI
             if (WrLeave)
                 return;
 
-            int address = 0;
+            int address = Slave_Adderss[0];
             // Each field is parsed in turn, and the first invalid field stops the write before the
             // bus is touched.
             if (TryHexTxt_SMBUS(textBox_Address, ref address, "X2"))
@@ -180,13 +180,13 @@ namespace HWMUI
             else
                 return;
 
-            int register = 0;
+            int register = Register[0];
             if (TryHexTxt_Register(textBox_Register, ref register, "X2"))
                 Register[0] = register;
             else
                 return;
 
-            int busData = 0;
+            int busData = Bus_data[1];
             if (TryHexTxt_Data(textBox_Data, ref busData, "X2"))
                 Bus_data[0] = busData;
             else
@@ -219,12 +219,12 @@ namespace HWMUI
             byte data = 0;
             if (WrLeave)
                 return;
-            int address = 0;
+            int address = Slave_Adderss[0];
             if (TryHexTxt_SMBUS(textBox_Address, ref address, "X2"))
                 Slave_Adderss[0] = address;
             else
                 return;
-            int register = 0;
+            int register = Register[0];
             // The data field is not parsed for a read. Its content is replaced by the result
             // below.
             if (TryHexTxt_Register(textBox_Register, ref register, "X2"))
@@ -252,8 +252,8 @@ namespace HWMUI
 
         /// <summary>
         /// Parses txt as hex into val and returns true only for 0..255. If the field is empty or
-        /// unparsable, the field is overwritten with the caller's current val, "00" for a val of 0,
-        /// and false is returned. If the value parses but is out of range, for example "1FF" = 511,
+        /// unparsable, the field is overwritten with the caller's current val, the field's last
+        /// value, and false is returned. If the value parses but is out of range, for example "1FF" = 511,
         /// the text is left as typed, val is unchanged and false is returned. MaxLength 4 keeps
         /// input at or below FFFF, so ToUInt16 does not overflow on typed text.
         /// </summary>

@@ -78,6 +78,8 @@ namespace HWMUI
                     this.colorfulProgressBar_WDT.Visible = true;
                 }
 
+                // The post-decrement has taken the count below zero, out of the bar's range.
+                WatchdogTimer = 0;
                 label_WDTStatus.Text = "Watch Dog Reset";
                 label_WDTStatus.Visible = true;
                 pictureBox_WDTStop.Enabled = false;

@@ -22,7 +22,7 @@ namespace HWMUI.Tests
             this.fixture = fixture;
             board = fixture.Parent.CAPI;
             io = (Form_IO)fixture.Parent.listSubForm[(int)Form_Parent.UIpage.iopot];
-            fixture.Ui(() => Click(Field<PictureBox>(fixture.Parent.listSubForm[(int)Form_Parent.UIpage.CNT], "pictureBox_IO")));
+            fixture.ShowPage("pictureBox_IO");
         }
 
         private T Get<T>(string name)
@@ -33,11 +33,6 @@ namespace HWMUI.Tests
         private void ClickOn(string name)
         {
             Click(Get<Control>(name));
-        }
-
-        private object Call(string method, params object[] args)
-        {
-            return typeof(Form_IO).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(io, args);
         }
 
         private void Leave(TextBox box, string text)
@@ -269,8 +264,8 @@ namespace HWMUI.Tests
         {
             fixture.Ui(() =>
             {
-                Assert.Equal((ushort)0x0001, Call("reverseAssignedBit", (ushort)0x0005, (ushort)0x0004));
-                Assert.Equal((ushort)0x0005, Call("reverseAssignedBit", (ushort)0x0001, (ushort)0x0004));
+                Assert.Equal((ushort)0x0001, Call(io, "reverseAssignedBit", (ushort)0x0005, (ushort)0x0004));
+                Assert.Equal((ushort)0x0005, Call(io, "reverseAssignedBit", (ushort)0x0001, (ushort)0x0004));
             });
         }
 

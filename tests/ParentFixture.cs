@@ -90,6 +90,22 @@ voltages 1.05 1.80 12.10 5.04 3.29
         }
 
         /// <summary>
+        /// Shows a page as its tile on the main page does.
+        /// </summary>
+        public void ShowPage(string tile)
+        {
+            Ui(() => Click(Field<PictureBox>(Parent.listSubForm[(int)Form_Parent.UIpage.CNT], tile)));
+        }
+
+        /// <summary>
+        /// Calls a private method of a page.
+        /// </summary>
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>
         /// Clicks a control through its own Click event, as a mouse click does.
         /// </summary>
         public static void Click(Control control)

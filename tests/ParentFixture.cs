@@ -42,6 +42,13 @@ voltages 1.05 1.80 12.10 5.04 3.29
             Directory.CreateDirectory(Path.Combine(dir, "proc"));
             File.WriteAllText(Path.Combine(dir, "board.txt"), Board);
             File.WriteAllText(Path.Combine(dir, "proc", "meminfo"), "MemTotal:        8290000 kB\nMemFree:         1000 kB\n");
+            // MSR 0x198 (the CPU's ratio, 24 in bits 8-14) and one display adapter
+            Directory.CreateDirectory(Path.Combine(dir, "dev", "cpu", "0"));
+            byte[] msr = new byte[0x200];
+            msr[0x199] = 0x18;
+            File.WriteAllBytes(Path.Combine(dir, "dev", "cpu", "0", "msr"), msr);
+            Directory.CreateDirectory(Path.Combine(dir, "sys", "class", "drm", "card0", "device"));
+            File.WriteAllText(Path.Combine(dir, "sys", "class", "drm", "card0", "device", "uevent"), "DRIVER=i915\nPCI_ID=8086:3E9B\n");
             Environment.SetEnvironmentVariable("HWMUI_DEVICE_FILE", Path.Combine(dir, "board.txt"));
             Environment.SetEnvironmentVariable("HWMUI_SYSROOT", dir);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry"));
@@ -87,6 +94,20 @@ voltages 1.05 1.80 12.10 5.04 3.29
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Waits, up to five seconds, for what a page's polling thread shows.
+        /// </summary>
+        public bool WaitFor(Func<bool> shown)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                if (Ui(shown))
+                    return true;
+                Thread.Sleep(100);
+            }
+            return false;
         }
 
         /// <summary>
@@ -145,6 +166,11 @@ voltages 1.05 1.80 12.10 5.04 3.29
         {
             Ui(() => Parent.Close());
             Assert.True(uiThread.Join(30000), "the main window did not close");
+            // Closing the window stops the pages' polling threads.
+            Form overview = Parent.listSubForm[(int)Form_Parent.UIpage.overview];
+            Form thermal = Parent.listSubForm[(int)Form_Parent.UIpage.thermalctrl];
+            foreach (Thread polling in new[] { Field<Thread>(overview, "UpdateCUPF"), Field<Thread>(overview, "UpdateCUPV"), Field<Thread>(overview, "UpdatePOV"), Field<Thread>(thermal, "UpdateThermal") })
+                Assert.False(polling.IsAlive);
         }
     }
 

@@ -71,7 +71,9 @@ namespace HWMUI.Tests
                 Assert.False(Field<PictureBox>(mainpage, "pictureBox_USB").Enabled);
                 Assert.False(Field<PictureBox>(mainpage, "pictureBox_Ignition").Enabled);
                 Assert.True(Field<PictureBox>(mainpage, "pictureBox_UART").Enabled);
+                Assert.Equal("btn_USB_disable", ImageName(Field<PictureBox>(mainpage, "pictureBox_USB").BackgroundImage));
                 Assert.False(parent.listTabPictureBox[(int)Form_Parent.UIpage.usb].Enabled);
+                Assert.Equal("btn_s_USB_disable", ImageName(parent.listTabPictureBox[(int)Form_Parent.UIpage.usb].BackgroundImage));
                 Assert.False(parent.listTabPictureBox[(int)Form_Parent.UIpage.ignition].Enabled);
                 Assert.True(parent.listTabPictureBox[(int)Form_Parent.UIpage.uart].Enabled);
             });

@@ -152,6 +152,11 @@ voltages 1.05 1.80 12.10 5.04 3.29
             {
             }
 
+            public override object GetObject(string name)
+            {
+                return GetObject(name, null);
+            }
+
             public override object GetObject(string name, CultureInfo culture)
             {
                 object value = base.GetObject(name, culture);

@@ -81,6 +81,16 @@ namespace HWMUI
                 listSubForm.Add(page);
             }
             Text = mainpage.Controls["label_title"].Text;
+            // Mono stacks child windows in the order their handles are made, the last on top, not
+            // by their index in Controls; making them from the last page to the first matches the
+            // two, so that BringToFront works as on Windows.
+            Load += (sender, e) =>
+            {
+                for (int i = pages.Length - 1; i >= 0; i--)
+                {
+                    IntPtr handle = pages[i].Handle;
+                }
+            };
 
             string[] tabNames = { "overview", "IOPort", "PoE", "Thermal_Control", "UART", "USB", "Watchdog", "SMBus", "Ignition" };
             panel_Tab.SetBounds(0, 84, 621, 40);

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using HWMUI;
 using Xunit;
@@ -22,9 +26,44 @@ namespace HWMUI.Tests
             return parent.listSubForm[(int)page];
         }
 
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out uint count);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XFree(IntPtr data);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// The page is shown, first in the page area, and the area's shown pages are stacked on
+        /// the X server as in its Controls, the first on top. Mono's Handle is a page's client
+        /// window, inside its frame, and XQueryTree lists children from the bottom up.
+        /// </summary>
         private bool OnTop(Form page)
         {
-            return page.Visible && page.Parent.Controls.GetChildIndex(page) == 0;
+            Application.DoEvents();
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            IntPtr area = IntPtr.Zero, children;
+            uint count;
+            List<IntPtr> frames = new List<IntPtr>();
+            foreach (Control shown in page.Parent.Controls.Cast<Control>().Where(c => c.Visible).Reverse())
+            {
+                XQueryTree(display, shown.Handle, out _, out IntPtr frame, out children, out count);
+                XFree(children);
+                XQueryTree(display, frame, out _, out area, out children, out count);
+                XFree(children);
+                frames.Add(frame);
+            }
+            XQueryTree(display, area, out _, out _, out children, out count);
+            IntPtr[] stack = new IntPtr[count];
+            Marshal.Copy(children, stack, 0, (int)count);
+            XFree(children);
+            XCloseDisplay(display);
+            return page.Visible && page.Parent.Controls.GetChildIndex(page) == 0 && frames.SequenceEqual(stack.Where(frames.Contains));
         }
 
         [Fact]

@@ -48,8 +48,31 @@ namespace HWMUI
         }
     }
 
+    /// <summary>
+    /// A button-style CheckBox whose text leaves a blank room at its right edge; the mark is drawn
+    /// there in red: a square outline, filled when checked.
+    /// </summary>
     public class ColorfulCheckBox : CheckBox
     {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Sized as ColorfulRadioButton's mark.
+            int size = SystemInformation.MenuCheckSize.Height - 2;
+            Rectangle box = new Rectangle(Width - Padding.Right - size - 2, (Height - size) / 2, size, size);
+            using (Pen pen = new Pen(Color.Red, 2))
+            {
+                e.Graphics.DrawRectangle(pen, box);
+            }
+            if (Checked)
+            {
+                box.Inflate(-size / 4, -size / 4);
+                using (Brush brush = new SolidBrush(Color.Red))
+                {
+                    e.Graphics.FillRectangle(brush, box);
+                }
+            }
+        }
     }
 
     public class ColorfulProgressBar : ProgressBar

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using HWMUI;
 using Microsoft.Win32;
@@ -80,6 +81,34 @@ namespace HWMUI.Tests
                 Click(Get<RadioButton>("cRadioButton_COM2_RS422_5W"));
                 Assert.Equal(new[] { 1, 1 }, Port(1));
             });
+        }
+
+        [Fact]
+        public void TerminationBoxMarkIsFilledOnlyWhenChecked()
+        {
+            fixture.Ui(() =>
+            {
+                CheckBox term = Get<CheckBox>("cCheckBox_COM2_Term");
+                term.Checked = false;
+                int hollow = RedPixels(term);
+                term.Checked = true;
+                Assert.True(hollow > 0);
+                Assert.True(RedPixels(term) > hollow);
+            });
+        }
+
+        private static int RedPixels(Control control)
+        {
+            int count = 0;
+            using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
+                for (int x = 0; x < bitmap.Width; x++)
+                    for (int y = 0; y < bitmap.Height; y++)
+                        if (bitmap.GetPixel(x, y).ToArgb() == Color.Red.ToArgb())
+                            count++;
+            }
+            return count;
         }
 
         [Fact]

@@ -467,10 +467,10 @@ namespace HWMUI
         private void textBox_IO_port_data_Leave(object sender, EventArgs e)
         {
             EVENT_START = true;
-            int tmp = GPIO[portIndex];
+            int tmp = gpioDataBackup[portIndex];
             if (this.TryHexTxt(this.listTextBoxGPIOData[portIndex], ref tmp, "X4"))
             {
-                GPIO[portIndex] = tmp;
+                gpioDataBackup[portIndex] = tmp;
             }
             EVENT_START = false;
         }

@@ -193,7 +193,7 @@ namespace HWMUI.Tests
         {
             fixture.Ui(() =>
             {
-                GpioMode(0x1200, 0x0000);
+                GpioMode(0x1200, 0x0034);
                 TextBox config = Get<TextBox>("textBox_IO_port1_config");
                 Leave(config, "ff");
                 Assert.Equal("00FF", config.Text);
@@ -207,6 +207,10 @@ namespace HWMUI.Tests
                 Assert.Equal(0x00FF, Get<int[]>("gpioDirectoin")[0]);
                 Config(out _, out _, out _, out ushort direction);
                 Assert.Equal(0x1200, direction);
+                // The status box puts back the level word the board read back.
+                TextBox data = Get<TextBox>("textBox_IO_port1_data");
+                Leave(data, "");
+                Assert.Equal("0034", data.Text);
             });
         }
 

@@ -47,17 +47,17 @@ namespace HWMUI.Tests
         {
             Application.DoEvents();
             IntPtr display = XOpenDisplay(IntPtr.Zero);
-            IntPtr area = IntPtr.Zero, children;
+            IntPtr children;
             uint count;
             List<IntPtr> frames = new List<IntPtr>();
             foreach (Control shown in page.Parent.Controls.Cast<Control>().Where(c => c.Visible).Reverse())
             {
                 XQueryTree(display, shown.Handle, out _, out IntPtr frame, out children, out count);
                 XFree(children);
-                XQueryTree(display, frame, out _, out area, out children, out count);
-                XFree(children);
                 frames.Add(frame);
             }
+            XQueryTree(display, frames[0], out _, out IntPtr area, out children, out count);
+            XFree(children);
             XQueryTree(display, area, out _, out _, out children, out count);
             IntPtr[] stack = new IntPtr[count];
             Marshal.Copy(children, stack, 0, (int)count);

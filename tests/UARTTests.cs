@@ -91,8 +91,8 @@ namespace HWMUI.Tests
                 CheckBox term = Get<CheckBox>("cCheckBox_COM2_Term");
                 term.Checked = false;
                 int hollow = RedPixels(term);
-                term.Checked = true;
                 Assert.True(hollow > 0);
+                term.Checked = true;
                 Assert.True(RedPixels(term) > hollow);
             });
         }

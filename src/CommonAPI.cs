@@ -542,7 +542,18 @@ namespace HWMUI
             if (hMod != IntPtr.Zero)
             {
                 if (!funLoad[0])
+                {
                     FreeLibrary(hMod);
+                    // The delegates bound before the missing export point into the freed module,
+                    // so they are cleared with it; each array has two slots.
+                    foreach (System.Reflection.FieldInfo field in GetType().GetFields())
+                    {
+                        if (field.FieldType.IsSubclassOf(typeof(Delegate)))
+                            field.SetValue(this, null);
+                        else if (field.FieldType.IsArray)
+                            Array.Clear((Array)field.GetValue(this), 0, 2);
+                    }
+                }
             }
             // report whether the library and its functions were loaded
             if (!funLoad[0])

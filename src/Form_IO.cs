@@ -203,14 +203,18 @@ namespace HWMUI
         {
             ushort TempConfig = 0, TempWrite = 0, TempCurrentConfig;
             byte TempCurrentLevel, TempDirection, TempMode;
-            // Convert.ToInt32 with base 16 throws on empty or non-hex text, and on text wider than
-            // 32 bits. The ushort cast keeps only the low 16 bits, so "1FFFF" becomes 0xFFFF, and
-            // "FFFFFFFF" parses as -1, which also becomes 0xFFFF.
-            TempConfig = (ushort)Convert.ToInt32(listTextBoxGPIOConfig[portIndex].Text, 16);
-            // Same parsing and 16-bit truncation as the config value. Both values are parsed
-            // before any hardware call, so bad text in either box throws before anything is
-            // written.
-            TempWrite = (ushort)Convert.ToInt32(listTextBoxGPIOData[portIndex].Text, 16);
+            try
+            {
+                // Convert.ToInt32 with base 16 throws on empty or non-hex text, and on text wider
+                // than 32 bits. The ushort cast keeps only the low 16 bits, so "1FFFF" becomes
+                // 0xFFFF, and "FFFFFFFF" parses as -1, which also becomes 0xFFFF.
+                TempConfig = (ushort)Convert.ToInt32(listTextBoxGPIOConfig[portIndex].Text, 16);
+                // Same parsing and 16-bit truncation as the config value. Both values are parsed
+                // before any hardware call.
+                TempWrite = (ushort)Convert.ToInt32(listTextBoxGPIOData[portIndex].Text, 16);
+            }
+            // Bad text in either box leaves the port as it is.
+            catch { return; }
 
             // Reads the current settings so the direction and mode already on the port are passed
             // back unchanged below. Only the config word comes from the user.
@@ -231,22 +235,30 @@ namespace HWMUI
 
         private void pictureBox_IDOWrite_Click(object sender, EventArgs e)
         {
-            // Guard against the handler running again before it finishes. If parsing or the write
-            // throws, the flag is never cleared, and every later click returns here at once.
+            // Guard against the handler running again before it finishes. The flag is cleared
+            // however the handler ends.
             if (EVENT_START) return;
             EVENT_START = true;
-            // Throws on empty or non-hex text, the same as the GPIO fields.
-            Int32 Temp_IDO_Write = Convert.ToInt32(listTextBoxIDOData[portIndex].Text, 16);
-            // Only the low 8 bits reach the port, so "1FF" is sent as 0xFF. Any wider value is cut
-            // down to a byte without warning.
-            FormParent.CAPI.SetDIO_[portIndex]((byte)Temp_IDO_Write);
+            try
+            {
+                Int32 Temp_IDO_Write;
+                // Throws on empty or non-hex text, the same as the GPIO fields; then nothing is
+                // written.
+                try { Temp_IDO_Write = Convert.ToInt32(listTextBoxIDOData[portIndex].Text, 16); }
+                catch { return; }
+                // Only the low 8 bits reach the port, so "1FF" is sent as 0xFF. Any wider value is
+                // cut down to a byte without warning.
+                FormParent.CAPI.SetDIO_[portIndex]((byte)Temp_IDO_Write);
 
-            // Same 100 ms blocking pause before reading back, so the display reflects the port
-            // after the write.
-            Thread.Sleep(100);
-            updateIDIORelevantComponent(portIndex);
-
-            EVENT_START = false;
+                // Same 100 ms blocking pause before reading back, so the display reflects the port
+                // after the write.
+                Thread.Sleep(100);
+                updateIDIORelevantComponent(portIndex);
+            }
+            finally
+            {
+                EVENT_START = false;
+            }
         }
 
         private void pictureBox_IO_port_write_MouseEnter(object sender, System.EventArgs e)

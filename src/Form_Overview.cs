@@ -47,9 +47,11 @@ namespace HWMUI
 
             RegistryKey registryBIOS = Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\BIOS", false);
             label_MotherBIOSDescription.Text = (String)registryBIOS.GetValue("BIOSVersion");
+            registryBIOS.Close();
 
             RegistryKey registryCPU = Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0", false);
             label_CPUModelDescription.Text = (String)registryCPU.GetValue("ProcessorNameString");
+            registryCPU.Close();
             #endregion
 
 
@@ -132,7 +134,9 @@ namespace HWMUI
                 // 0x1800 gives 24 and "2400.00MHz".
                 current_multiplier = (eax & 0x7F00) >> 8;
 
-                label_CPUClockDescription.Text = (100.00f * current_multiplier).ToString("f") + "MHz";
+                // The labels belong to the UI thread, so the text is handed to it without waiting.
+                string clock = (100.00f * current_multiplier).ToString("f") + "MHz";
+                BeginInvoke((MethodInvoker)delegate { label_CPUClockDescription.Text = clock; });
 
                 Thread.Sleep(1000);
             }
@@ -165,7 +169,8 @@ namespace HWMUI
                     }
                 }
 
-                label_CPUVoltageDescription.Text = int_value + "." + int_value_float.ToString("000") + "V";
+                string voltage = int_value + "." + int_value_float.ToString("000") + "V";
+                BeginInvoke((MethodInvoker)delegate { label_CPUVoltageDescription.Text = voltage; });
                 Thread.Sleep(1000);
             }
         }
@@ -196,8 +201,8 @@ namespace HWMUI
                     }
                 }
 
-                label_33VoltageDescription.Text = berf[4].ToString("#0.000") + "V";
-                label_5VoltageDescription.Text = berf[3].ToString("#0.000") + "V";
+                string rail33 = berf[4].ToString("#0.000") + "V", rail5 = berf[3].ToString("#0.000") + "V";
+                BeginInvoke((MethodInvoker)delegate { label_33VoltageDescription.Text = rail33; label_5VoltageDescription.Text = rail5; });
 
                 Thread.Sleep(1000);
             }
@@ -225,10 +230,11 @@ namespace HWMUI
 
         /// <summary>
         /// Threads are aborted and joined before the shared gate is closed, so none of them is
-        /// still waiting on it.
+        /// still waiting on it. The gate stays usable for a later overview page and page switch.
         /// </summary>
         private void Form_Overview_FormClosed(object sender, FormClosedEventArgs e)
         {
+            SystemEvents.PowerModeChanged -= PowerModeChanged_Overview;
             UpdateCUPF.Abort();
             UpdateCUPF.Join();
             Thread.Sleep(50);
@@ -246,7 +252,7 @@ namespace HWMUI
             UpdatePOV.Join();
             Thread.Sleep(50);
 
-            MResetEvent.Close();
+            MResetEvent.Reset();
         }
 
         /// <summary>

@@ -230,9 +230,8 @@ namespace HWMUI
                     mode |= (byte)(1 << index);
                 }
                 // The mask is the inverse of the mode, cut to the low four bits for the
-                // controller. Example: mode 0x05 gives ~0x05 = 0xFA, sent as 0x0A. The cached mask
-                // keeps the high bits uncut.
-                mask = (byte)~mode;
+                // controller and the cache. Example: mode 0x05 gives ~0x05 = 0xFA, kept as 0x0A.
+                mask = (byte)(~mode & 0x0F);
                 FormParent.CAPI.SetPOEConfig(activeDevice, mode, (byte)(mask & 0x0F));
                 byte powerstatus;
                 // Whichever way the mode changes, the port's power bit is set, so a port leaving
@@ -295,9 +294,24 @@ namespace HWMUI
         //-------------------------
         private void colorfulRadioButton_PoEDevice_CheckedChanged(object sender, EventArgs e)
         {
-            // Selecting another device only changes the target of later clicks; the port images
-            // are not redrawn from that device's state.
+            // Selecting another device changes the target of later clicks, and the ports are
+            // redrawn from that device's cached state.
             this.activeDevice = Convert.ToByte(((RadioButton)sender).Tag);
+            for (var i = 0; i < 4; i++)
+            {
+                if ((poeDevice[activeDevice].mode & (1 << i)) > 0)
+                {
+                    this.listPictureBoxPoEMode[i].Image = Resources.Set_Auto;
+                    this.listPictureBoxPoEPower[i].Enabled = false;
+                    this.listPictureBoxPoEPower[i].Image = Resources.Set_On;
+                }
+                else
+                {
+                    this.listPictureBoxPoEMode[i].Image = Resources.Set_Manual;
+                    this.listPictureBoxPoEPower[i].Enabled = true;
+                    this.listPictureBoxPoEPower[i].Image = ((poeDevice[activeDevice].powerStatus & (1 << i)) > 0) ? Resources.Set_On : Resources.Set_Off;
+                }
+            }
         }
         //-------------------------
         // PoE Restore Setting

@@ -43,8 +43,9 @@ namespace HWMUI
 
                 FormParent.CAPI.getCPUtemperature(&temperature);
                 FormParent.CAPI.Get_Fan_Tachometer(&rpm);
-                label_CPUTemperatureDescription.Text = temperature + "°C";
-                label_FanSpeedDescription.Text = rpm + "RPM";
+                // The labels belong to the UI thread, so the text is handed to it without waiting.
+                string cpu = temperature + "°C", fan = rpm + "RPM";
+                BeginInvoke((MethodInvoker)delegate { label_CPUTemperatureDescription.Text = cpu; label_FanSpeedDescription.Text = fan; });
 
                 Thread.Sleep(1000);
             }

@@ -55,8 +55,8 @@ namespace HWMUI
             new UART{Mode = 0, RS422_Termination = false, RS485_Termination = false} };
 
         /// <summary>
-        /// These hold the last mode and termination chosen in the UI for each port, indexed by
-        /// port, and are replayed to the board after resume.
+        /// These hold the board's settings read at load, then the last mode and termination chosen
+        /// in the UI for each port, indexed by port, and are replayed to the board after resume.
         /// </summary>
         private byte[] COMMode_tmp = new byte[6];
         private byte[] COMTerm_tmp = new byte[6];
@@ -132,9 +132,18 @@ namespace HWMUI
             listUARTImage.Add(Properties.Resources.icon_LOOPBACK);
         }
 
-        private void Form_UART_Load(object sender, EventArgs e)
+        private unsafe void Form_UART_Load(object sender, EventArgs e)
         {
+            byte Port;
             LoadSIOSetting_UART();
+            // The cache starts from the board's own settings, so that a resume writes back a port
+            // that was not changed in the UI as the board had it.
+            FormParent.CAPI.configCOMPORT(&Port);
+            fixed (byte* mode = COMMode_tmp, term = COMTerm_tmp)
+            {
+                for (byte i = 0; i < Port; i++)
+                    FormParent.CAPI.getCOMPORTmode(i, mode + i, term + i);
+            }
             // The size is set here at load time, which replaces the designer's ClientSize of
             // 621x788 with an outer size of 621x880.
             Width = 621;
@@ -274,8 +283,8 @@ namespace HWMUI
 
 
             FormParent.CAPI.configCOMPORT(&Port);
-            // The cached arrays start at zero, so a port the user never touched is written back as
-            // RS232 with no termination.
+            // The cached arrays start from the board's settings at load, so a port the user never
+            // touched is written back as the board had it then.
             for (int i = 0; i < Port; i++)
             {
                 // The UI is rebuilt from the cache because LoadSIOSetting_UART has just drawn it
@@ -288,6 +297,7 @@ namespace HWMUI
                 }
                 if (COMMode_tmp[i] == (byte)UARTMode.RS422_5WIRE || COMMode_tmp[i] == (byte)UARTMode.RS422_9WIRE || COMMode_tmp[i] == (byte)UARTMode.RS485)
                 {
+                    listCheckBoxTerm[i].Checked = COMTerm_tmp[i] == 1;
                     listCheckBoxTerm[i].Visible = true;
                 }
                 else

@@ -185,6 +185,12 @@ namespace HWMUI.Tests
                 Assert.Equal(0x00A5, Gpio());
                 Assert.Equal("00F0", Get<TextBox>("textBox_IO_port1_config").Text);
                 Assert.Equal("00A5", Get<TextBox>("textBox_IO_port1_data").Text);
+
+                // An empty box leaves the port as it is.
+                Get<TextBox>("textBox_IO_port1_config").Text = "";
+                Get<TextBox>("textBox_IO_port1_data").Text = "5A";
+                ClickOn("pictureBox_IO_port1_update");
+                Assert.Equal(0x00A5, Gpio());
             });
         }
 
@@ -231,6 +237,14 @@ namespace HWMUI.Tests
                 Config(out bi, out byte bo, out byte bd, out ushort direction);
                 Assert.Equal(new[] { 1, 0xFF, 0, 0 }, new int[] { bi, bo, bd, direction });
 
+                // Neither an empty box nor a failed write stops a later write.
+                Get<TextBox>("textBox_IO_port1_write_data").Text = "";
+                ClickOn("pictureBox_IO_port1_write");
+                CommonAPI._B_OB answers = board.SetDIO_[0];
+                board.SetDIO_[0] = value => throw new InvalidOperationException();
+                Get<TextBox>("textBox_IO_port1_write_data").Text = "3C";
+                Assert.Throws<TargetInvocationException>(() => ClickOn("pictureBox_IO_port1_write"));
+                board.SetDIO_[0] = answers;
                 Get<TextBox>("textBox_IO_port1_write_data").Text = "A5";
                 ClickOn("pictureBox_IO_port1_write");
                 Assert.Equal(0xA5, DioOut());

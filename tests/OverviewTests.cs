@@ -77,6 +77,7 @@ namespace HWMUI.Tests
         public void PollingRunsOnlyWhileTheOverviewIsShown()
         {
             Assert.True(Shows("label_5VoltageDescription", "5.040V"));
+            Func<bool> offThread = fixture.Ui(() => SetOffThread(Field<Label>(overview, "label_5VoltageDescription")));
             fixture.ShowPage("pictureBox_SMBus");
             Thread.Sleep(1500);
             CommonAPI._B_IF answers = board.getVoltage;
@@ -87,6 +88,7 @@ namespace HWMUI.Tests
                 Assert.Equal("5.040V", Text(overview, "label_5VoltageDescription"));
                 fixture.ShowPage("pictureBox_overview");
                 Assert.True(Shows("label_5VoltageDescription", "4.500V"));
+                Assert.False(offThread());
             }
             finally
             {
@@ -96,7 +98,8 @@ namespace HWMUI.Tests
 
         /// <summary>
         /// With ui_pcb_ver and ui_cpu_volage 0 the PCB revision and the CPU voltage are hidden,
-        /// and with no display adapter the GPU panel is hidden.
+        /// and with no display adapter the GPU panel is hidden. Closing such a page stops its
+        /// polling and leaves the shared gate to the overview that stays.
         /// </summary>
         [Fact]
         public void SettingsAndAMachineWithoutGpuHideTheirRows()
@@ -116,20 +119,27 @@ namespace HWMUI.Tests
                 overview.Parent.Controls.Add(page);
                 page.Show();
                 page.BringToFront();
-                fixture.Parent.ui_pcb_ver = 1;
-                fixture.Parent.ui_cpu_volage = 1;
                 Assert.False(Field<Label>(page, "label_MotherDescription").Visible);
                 Assert.False(Field<Label>(page, "label_CPUVoltageDescription").Visible);
                 Assert.True(Field<Label>(page, "label_CPUClockDescription").Visible);
                 Assert.False(Field<Panel>(page, "panel_Overview_GPU").Visible);
                 Assert.Null(Field<Thread>(page, "UpdateCUPV"));
-                foreach (string polling in new[] { "UpdateCUPF", "UpdatePOV" })
-                {
-                    Field<Thread>(page, polling).Abort();
-                    Field<Thread>(page, polling).Join();
-                }
-                page.Dispose();
+                page.Close();
+                fixture.Parent.ui_pcb_ver = 1;
+                fixture.Parent.ui_cpu_volage = 1;
+                Assert.False(Field<Thread>(page, "UpdatePOV").IsAlive);
+                Form_Overview.FormOverviewRoutine((int)Form_Parent.UIpage.overview);
             });
+            CommonAPI._B_IF answers = board.getVoltage;
+            board.getVoltage = rails => { rails[3] = 4.75f; return true; };
+            try
+            {
+                Assert.True(Shows("label_5VoltageDescription", "4.750V"));
+            }
+            finally
+            {
+                board.getVoltage = answers;
+            }
         }
     }
 }

@@ -13,8 +13,7 @@ namespace HWMUI.Tests
 {
     /// <summary>
     /// One main window for the whole run, built as Program builds it, on its own UI thread, over
-    /// the board stand-in loaded with Board below. Form_Overview closes its static gate for good
-    /// when its page closes, so the window is closed only at the end of the run.
+    /// the board stand-in loaded with Board below. The window is closed at the end of the run.
     /// </summary>
     public class ParentFixture : IDisposable
     {
@@ -116,6 +115,16 @@ voltages 1.05 1.80 12.10 5.04 3.29
         public void ShowPage(string tile)
         {
             Ui(() => Click(Field<PictureBox>(Parent.listSubForm[(int)Form_Parent.UIpage.CNT], tile)));
+        }
+
+        /// <summary>
+        /// Watches, from the window's thread, whether a label's text is ever set from another.
+        /// </summary>
+        public static Func<bool> SetOffThread(Label label)
+        {
+            bool off = false;
+            label.TextChanged += (sender, e) => off |= label.InvokeRequired;
+            return () => off;
         }
 
         /// <summary>

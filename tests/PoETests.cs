@@ -24,9 +24,9 @@ namespace HWMUI.Tests
             fixture.ShowPage("pictureBox_POE");
         }
 
-        private PictureBox Port(string kind, int port)
+        private PictureBox Port(string kind, int port, Form_PoE page = null)
         {
-            return Field<PictureBox>(poe, "pictureBoxPoE" + kind + "Port" + port);
+            return Field<PictureBox>(page ?? poe, "pictureBoxPoE" + kind + "Port" + port);
         }
 
         private int[] Slot(byte slot)
@@ -118,6 +118,27 @@ namespace HWMUI.Tests
         }
 
         [Fact]
+        public void ChoosingAnotherDeviceDrawsItsPorts()
+        {
+            fixture.Ui(() =>
+            {
+                board.SetPOEConfig(2, 0x0F, 0x00);
+                board.SetPOE(2, 0x0F);
+                board.SetPOEConfig(5, 0x05, 0x0A);
+                board.SetPOE(5, 0x03);
+                Form_PoE page = NewPage();
+                Click(Field<RadioButton>(page, "colorfulRadioButtonPoE0x4A"));
+                Assert.Equal("Set_Auto", ImageName(Port("Mode", 1, page).Image));
+                Assert.False(Port("Power", 1, page).Enabled);
+                Assert.Equal("Set_Manual", ImageName(Port("Mode", 2, page).Image));
+                Assert.True(Port("Power", 2, page).Enabled);
+                Assert.Equal("Set_On", ImageName(Port("Power", 2, page).Image));
+                Assert.Equal("Set_Off", ImageName(Port("Power", 4, page).Image));
+                page.Close();
+            });
+        }
+
+        [Fact]
         public void ResumeWritesBackEveryPresentSlotsCachedSettings()
         {
             fixture.Ui(() =>
@@ -130,7 +151,7 @@ namespace HWMUI.Tests
                 board.SetPOEConfig(2, 0x0F, 0x00);
                 board.SetPOE(2, 0x00);
                 Call(poe, "PowerModeChanged_PoE", null, new PowerModeChangedEventArgs(PowerModes.Resume));
-                Assert.Equal(new[] { 0x0D, 0xF2, 0x0D }, Slot(2));
+                Assert.Equal(new[] { 0x0D, 0x02, 0x0D }, Slot(2));
                 Click(Port("Mode", 2));
             });
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using System.Windows.Forms;
 using HWMUI;
@@ -35,6 +36,7 @@ namespace HWMUI.Tests
             board.Set_Fan(40);
             Assert.True(Shows("label_CPUTemperatureDescription", "52°C"));
             Assert.True(Shows("label_FanSpeedDescription", "2000RPM"));
+            Func<bool> offThread = fixture.Ui(() => SetOffThread(Field<Label>(thermal, "label_FanSpeedDescription")));
 
             fixture.ShowPage("pictureBox_WDT");
             Thread.Sleep(1500);
@@ -43,6 +45,7 @@ namespace HWMUI.Tests
             Assert.Equal("2000RPM", fixture.Ui(() => Field<Label>(thermal, "label_FanSpeedDescription").Text));
             fixture.ShowPage("pictureBox_Thermal");
             Assert.True(Shows("label_FanSpeedDescription", "4000RPM"));
+            Assert.False(offThread());
         }
 
         [Fact]

@@ -116,13 +116,18 @@ namespace HWMUI.Tests
         {
             fixture.Ui(() =>
             {
+                // COM2 is left as the board had it at load.
+                board.setCOMPORTmode(1, 3, 1);
+                Call(uart, "Form_UART_Load", null, null);
                 Get<CheckBox>("cCheckBox_COM1_Term").Checked = true;
                 Click(Get<RadioButton>("cRadioButton_COM1_RS422_9W"));
                 Click(Get<RadioButton>("cRadioButton_COM3_RS232"));
                 board.setCOMPORTmode(0, 0, 0);
+                board.setCOMPORTmode(1, 0, 0);
                 board.setCOMPORTmode(2, 4, 0);
                 Call(uart, "PowerModeChanged_UART", null, new PowerModeChangedEventArgs(PowerModes.Resume));
                 Assert.Equal(new[] { 2, 1 }, Port(0));
+                Assert.Equal(new[] { 3, 1 }, Port(1));
                 Assert.Equal(new[] { 0, 0 }, Port(2));
                 Assert.True(Get<RadioButton>("cRadioButton_COM1_RS422_9W").Checked);
                 Assert.True(Get<CheckBox>("cCheckBox_COM1_Term").Visible);

@@ -10,28 +10,27 @@ namespace HWMUI
             InitializeComponent();
         }
 
-        private int port_son;
+        private int port;
 
         /// <summary>
         /// Write-only; set before the form is shown, since Load reads it for the label.
         /// </summary>
-        public int PORT_father
+        public int Port
         {
-            set { port_son = value; }
+            set { port = value; }
         }
 
-        private int bit_son;
+        private int bit;
 
-        public int BIT_father
+        public int Bit
         {
-            set { bit_son = value; }
+            set { bit = value; }
         }
 
         private void FormIOGpioSet_Load(object sender, EventArgs e)
         {
             // Port is shown one-based and bit zero-based, so port 0 bit 3 reads "port1 bit3".
-            label_IO_port1_config_.Text = "Set IO port" + (port_son + 1) + " bit" + bit_son + " status";
-            Form_IO form_IO = (Form_IO)this.Owner;
+            label_IO_port1_config_.Text = "Set IO port" + (port + 1) + " bit" + bit + " status";
             this.StartPosition = FormStartPosition.Manual;
         }
         private void pictureBox_MouseEnter(object sender, EventArgs e)

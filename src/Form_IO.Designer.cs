@@ -19,7 +19,7 @@ namespace HWMUI
             this.label_IO_port2_config = new System.Windows.Forms.Label();
             this.label_IO_port2_config_0x = new System.Windows.Forms.Label();
             this.label_IO_port2_set = new System.Windows.Forms.Label();
-            this.label_IO_port2_config_ontin = new System.Windows.Forms.Label();
+            this.label_IO_port2_config_outin = new System.Windows.Forms.Label();
             this.label_IO_port2_set_0x = new System.Windows.Forms.Label();
             this.textBox_IO_port2_data = new System.Windows.Forms.TextBox();
             this.panel_IO_port1_photo = new System.Windows.Forms.Panel();
@@ -310,7 +310,7 @@ namespace HWMUI
             this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_config);
             this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_config_0x);
             this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_set);
-            this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_config_ontin);
+            this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_config_outin);
             this.panel_IO_port2_access.Controls.Add(this.label_IO_port2_set_0x);
             this.panel_IO_port2_access.Controls.Add(this.textBox_IO_port2_data);
             this.panel_IO_port2_access.Location = new System.Drawing.Point(14, 48);
@@ -406,16 +406,16 @@ namespace HWMUI
             this.label_IO_port2_set.TabIndex = 67;
             this.label_IO_port2_set.Text = "IO status (Hex)";
             //
-            // label_IO_port2_config_ontin
+            // label_IO_port2_config_outin
             //
-            this.label_IO_port2_config_ontin.AutoSize = true;
-            this.label_IO_port2_config_ontin.Font = new System.Drawing.Font("Arial", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label_IO_port2_config_ontin.ForeColor = System.Drawing.SystemColors.Window;
-            this.label_IO_port2_config_ontin.Location = new System.Drawing.Point(250, 48);
-            this.label_IO_port2_config_ontin.Name = "label_IO_port2_config_ontin";
-            this.label_IO_port2_config_ontin.Size = new System.Drawing.Size(100, 16);
-            this.label_IO_port2_config_ontin.TabIndex = 76;
-            this.label_IO_port2_config_ontin.Text = "(Out : 1; In : 0)";
+            this.label_IO_port2_config_outin.AutoSize = true;
+            this.label_IO_port2_config_outin.Font = new System.Drawing.Font("Arial", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_IO_port2_config_outin.ForeColor = System.Drawing.SystemColors.Window;
+            this.label_IO_port2_config_outin.Location = new System.Drawing.Point(250, 48);
+            this.label_IO_port2_config_outin.Name = "label_IO_port2_config_outin";
+            this.label_IO_port2_config_outin.Size = new System.Drawing.Size(100, 16);
+            this.label_IO_port2_config_outin.TabIndex = 76;
+            this.label_IO_port2_config_outin.Text = "(Out : 1; In : 0)";
             //
             // label_IO_port2_set_0x
             //

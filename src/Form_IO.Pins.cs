@@ -13,27 +13,27 @@ namespace HWMUI
         /// </summary>
         private unsafe void updateIDIORelevantComponent(int portIndex)
         {
-            byte b;
-            byte b2;
+            byte outputBits;
+            byte inputBits;
             // The first byte holds the output bits and the second the input bits; pin i above 7
             // maps to output bit i - 8.
-            this.FormParent.CAPI.GetIDIO[portIndex](&b, &b2);
+            this.FormParent.CAPI.GetIDIO[portIndex](&outputBits, &inputBits);
             // Outputs are drawn only when a sink or source mode is selected; otherwise pins 8-15
             // keep their previous images.
-            var flag = this.listRadioButtonIDOSink[portIndex].Checked || this.listRadioButtonIDOSource[portIndex].Checked;
-            var flag2 = this.listRadioButtonIDISink[portIndex].Checked || this.listRadioButtonIDISource[portIndex].Checked;
+            var outputModeChosen = this.listRadioButtonIDOSink[portIndex].Checked || this.listRadioButtonIDOSource[portIndex].Checked;
+            var inputModeChosen = this.listRadioButtonIDISink[portIndex].Checked || this.listRadioButtonIDISource[portIndex].Checked;
             for (var i = 0; i < 16; i++)
             {
                 this.listListPictureBoxIODirection[portIndex][i].Enabled = false;
                 if (i > 7)
                 {
-                    if (flag)
+                    if (outputModeChosen)
                     {
                         this.listListPictureBoxIODirection[portIndex][i].BackgroundImage = Resources.btn_Out;
                         this.listListPictureBoxIOData[portIndex][i].Enabled = true;
                         // A set output bit shows High in source mode and Low in sink mode, so the
                         // image tracks the line level rather than the bit.
-                        if ((b & (1 << i - 8)) > 0)
+                        if ((outputBits & (1 << i - 8)) > 0)
                         {
                             this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
                                 this.listRadioButtonIDOSource[portIndex].Checked
@@ -51,13 +51,13 @@ namespace HWMUI
                         }
                     }
                 }
-                else if (flag2)
+                else if (inputModeChosen)
                 {
                     this.listListPictureBoxIODirection[portIndex][i].BackgroundImage = Resources.btn_In;
                     this.listListPictureBoxIOData[portIndex][i].Enabled = false;
                     // Input polarity is the reverse of the output case: a set bit shows Low in
                     // source mode and High in sink mode.
-                    if ((b2 & (1 << i)) > 0)
+                    if ((inputBits & (1 << i)) > 0)
                     {
                         this.listListPictureBoxIOData[portIndex][i].BackgroundImage =
                             this.listRadioButtonIDISource[portIndex].Checked
@@ -75,15 +75,15 @@ namespace HWMUI
                     }
                 }
             }
-            if (flag2)
+            if (inputModeChosen)
             {
-                this.idiDataBackup[portIndex] = b2;
-                this.listLabelIDIData[portIndex].Text = b2.ToString("X2");
+                this.idiDataBackup[portIndex] = inputBits;
+                this.listLabelIDIData[portIndex].Text = inputBits.ToString("X2");
             }
-            if (flag)
+            if (outputModeChosen)
             {
-                this.idoDataBackup[portIndex] = b;
-                this.listTextBoxIDOData[portIndex].Text = b.ToString("X2");
+                this.idoDataBackup[portIndex] = outputBits;
+                this.listTextBoxIDOData[portIndex].Text = outputBits.ToString("X2");
             }
         }
 
@@ -96,10 +96,9 @@ namespace HWMUI
         {
             // The Tag carries the pin index; this handler always reads port 0, and the port 2
             // handler always reads port 1.
-            var num = Convert.ToInt32(((PictureBox)sender).Tag);
-            var num2 = 0;
+            var pin = Convert.ToInt32(((PictureBox)sender).Tag);
             EVENT_START = true;
-            if (IO_Set[num2, 0, num])
+            if (IO_Set[0, 0, pin])
             {
                 Cursor = Cursors.Hand;
             }
@@ -119,44 +118,42 @@ namespace HWMUI
                 return;
             }
             EVENT_START = true;
-            var num = Convert.ToInt32(((PictureBox)sender).Tag);
-            var num2 = 1 << num;
-            ushort num4;
-            byte b;
-            byte b2;
-            byte b3;
-            FormParent.CAPI.GetIOConfig[portIndex](&b, &b2, &b3, &num4);
-            var flag = !listRadioButtonIDIO[portIndex].Checked && listRadioButtonGPIO[portIndex].Checked;
+            var pin = Convert.ToInt32(((PictureBox)sender).Tag);
+            var pinMask = 1 << pin;
+            ushort bufEXT_IO;
+            byte bi, bo, bd;
+            FormParent.CAPI.GetIOConfig[portIndex](&bi, &bo, &bd, &bufEXT_IO);
+            var gpioMode = !listRadioButtonIDIO[portIndex].Checked && listRadioButtonGPIO[portIndex].Checked;
             // Captured before the toggle, so it is true when the pin had its direction bit clear
             // and is now being switched.
-            var flag2 = (num4 & num2) == 0;
-            num4 = reverseAssignedBit(num4, (ushort)num2);
+            var toOutput = (bufEXT_IO & pinMask) == 0;
+            bufEXT_IO = reverseAssignedBit(bufEXT_IO, (ushort)pinMask);
             // Only the direction word is toggled; the second and third config bytes are written
             // back unchanged, with 0 as the first argument.
-            FormParent.CAPI.SetIOConfig[portIndex](0, b2, b3, num4);
-            if (flag2 && flag)
+            FormParent.CAPI.SetIOConfig[portIndex](0, bo, bd, bufEXT_IO);
+            if (toOutput && gpioMode)
             {
                 // The panel stays disabled while the dialog runs, and the dialog's choice comes
                 // back through GPIO_back_value to set the pin's initial level.
-                gpioDirectoin[portIndex] |= num2;
+                gpioDirection[portIndex] |= pinMask;
                 listPanelPortPhoto[portIndex].Enabled = false;
                 new FormIOGpioSet
                 {
                     Owner = this,
-                    PORT_father = portIndex,
-                    BIT_father = num
+                    Port = portIndex,
+                    Bit = pin
                 }.ShowDialog();
-                ushort num5;
-                FormParent.CAPI.GetGPIO[portIndex](&num5);
+                ushort bufGPIO;
+                FormParent.CAPI.GetGPIO[portIndex](&bufGPIO);
                 if (GPIO_back_value)
                 {
-                    num5 |= (ushort)num2;
+                    bufGPIO |= (ushort)pinMask;
                 }
                 else
                 {
-                    num5 &= (ushort)~num2;
+                    bufGPIO &= (ushort)~pinMask;
                 }
-                FormParent.CAPI.SetGPIO[portIndex](num5);
+                FormParent.CAPI.SetGPIO[portIndex](bufGPIO);
                 listPanelPortPhoto[portIndex].Enabled = true;
             }
             updateGPIORelevantComponent(portIndex);
@@ -177,15 +174,14 @@ namespace HWMUI
 
         private unsafe void pictureBox_IDIOrGPIOData_Click(object sender, EventArgs e)
         {
-            var tag = (PictureBox)sender;
-            var num = Convert.ToInt32(tag.Tag);
-            ushort num2;
+            var pin = Convert.ToInt32(((PictureBox)sender).Tag);
+            ushort bufGPIO;
             if (listRadioButtonGPIO[portIndex].Checked)
             {
-                ushort num3 = (ushort)(1 << num);
-                FormParent.CAPI.GetGPIO[portIndex](&num2);
-                num2 = reverseAssignedBit(num2, num3);
-                FormParent.CAPI.SetGPIO[portIndex](num2);
+                ushort pinMask = (ushort)(1 << pin);
+                FormParent.CAPI.GetGPIO[portIndex](&bufGPIO);
+                bufGPIO = reverseAssignedBit(bufGPIO, pinMask);
+                FormParent.CAPI.SetGPIO[portIndex](bufGPIO);
                 // The short pause gives the hardware time to settle before the pins are read back
                 // for display.
                 Thread.Sleep(100);
@@ -194,24 +190,23 @@ namespace HWMUI
             }
             // Data clicks on the IDIO path only come from output pins 8-15, so pin 12 gives mask
             // 0x10.
-            var b = (byte)(1 << num - 8);
-            byte b2;
-            byte b3;
-            FormParent.CAPI.GetIDIO[portIndex](&b2, &b3);
+            var outputMask = (byte)(1 << pin - 8);
+            byte outputBits;
+            byte inputBits;
+            FormParent.CAPI.GetIDIO[portIndex](&outputBits, &inputBits);
             // Only the output byte is toggled and written back; the input byte that was read is
             // not used here.
-            b2 = (byte)reverseAssignedBit(b2, b);
-            FormParent.CAPI.SetDIO_[portIndex](b2);
+            outputBits = (byte)reverseAssignedBit(outputBits, outputMask);
+            FormParent.CAPI.SetDIO_[portIndex](outputBits);
             Thread.Sleep(100);
             updateIDIORelevantComponent(portIndex);
         }
 
         private void pictureBox_port2_data_MouseEnter(object sender, EventArgs e)
         {
-            var num = Convert.ToInt32(((PictureBox)sender).Tag);
-            var num2 = 1;
+            var pin = Convert.ToInt32(((PictureBox)sender).Tag);
             EVENT_START = true;
-            if (IO_Set[num2, 0, num])
+            if (IO_Set[1, 0, pin])
             {
                 Cursor = Cursors.Hand;
             }

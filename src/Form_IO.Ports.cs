@@ -56,7 +56,7 @@ namespace HWMUI
          * IDIO: default = High input, out sink */
         private int[] GPIO = new int[] { 0xFF00, 0x00 };
         private int[] GPIO_Get = new int[] { 0xFF00, 0x00 };
-        private int[] gpioDirectoin = new int[] { 0xFF00, 0xFF00 };
+        private int[] gpioDirection = new int[] { 0xFF00, 0xFF00 };
         private int[] gpioDataBackup = new int[2];
         private int[] idioDirection = new int[] { 0xFF00, 0xFF00 };
         private int[] idoDataBackup = new int[2];
@@ -456,10 +456,10 @@ namespace HWMUI
             // EVENT_START is forced on and off without checking its prior value, so a leave event
             // fired while another handler holds it would clear it early.
             EVENT_START = true;
-            int tmp = gpioDirectoin[portIndex];
+            int tmp = gpioDirection[portIndex];
             if(this.TryHexTxt(this.listTextBoxGPIOConfig[portIndex], ref tmp, "X4"))
             {
-                gpioDirectoin[portIndex] = tmp;
+                gpioDirection[portIndex] = tmp;
             }
             EVENT_START = false;
         }
@@ -496,7 +496,7 @@ namespace HWMUI
                 }
                 // Isolated mode is always written with the extended direction word set to 0. The
                 // third argument is 0 for output sink and 1 for output source.
-                FormParent.CAPI.SetIOConfig[portIndex].Invoke((byte)0x01, bd, (byte)(listRadioButtonIDOSink[portIndex].Checked ? 0x00 : 0x01), 0x0000);
+                FormParent.CAPI.SetIOConfig[portIndex].Invoke(0x01, bd, (byte)(listRadioButtonIDOSink[portIndex].Checked ? 0x00 : 0x01), 0x0000);
 
                 if (this.listRadioButtonIDISink[portIndex].Checked || listRadioButtonIDISource[portIndex].Checked)
                 {
@@ -544,7 +544,7 @@ namespace HWMUI
                 }
                 // The second argument here comes straight from the input radios, 0x00 for sink and
                 // 0xFF for source. It ignores the fallback rule used in the output handler.
-                FormParent.CAPI.SetIOConfig[portIndex].Invoke((byte)0x01, (byte)(listRadioButtonIDISink[portIndex].Checked ? 0x00 : 0xFF), bo, 0x0000);
+                FormParent.CAPI.SetIOConfig[portIndex].Invoke(0x01, (byte)(listRadioButtonIDISink[portIndex].Checked ? 0x00 : 0xFF), bo, 0x0000);
                 if (this.listRadioButtonIDOSink[portIndex].Checked || listRadioButtonIDOSource[portIndex].Checked)
                 {
                     this.listPanelPortPhoto[portIndex].Visible = true;
@@ -623,7 +623,7 @@ namespace HWMUI
                     IO_Set[portIndex, 1, i] = false;
                 }
             }
-            this.gpioDirectoin[portIndex] = bufEXT_IO;
+            this.gpioDirection[portIndex] = bufEXT_IO;
             this.listTextBoxGPIOConfig[portIndex].Text = bufEXT_IO.ToString("X4");
             this.gpioDataBackup[portIndex] = bufGPIO;
             this.listTextBoxGPIOData[portIndex].Text = bufGPIO.ToString("X4");
@@ -635,11 +635,11 @@ namespace HWMUI
             // Blocking is decided on KeyDown and cleared there. Setting the flag on KeyUp means a
             // KeyPress that arrives without a new KeyDown, such as an auto-repeat after release,
             // is rejected.
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
         private void TextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = NoNoEnt;
+            e.Handled = blockKeyPress;
         }
         private void TextBox_KeyDown(object sender, KeyEventArgs e)
         {
@@ -647,17 +647,17 @@ namespace HWMUI
             // and the hex parse treats either case the same.
             if (ModifierKeys == Keys.Shift)
             {
-                NoNoEnt = true;
+                blockKeyPress = true;
             }
             else if (!((e.KeyCode >= Keys.A && e.KeyCode <= Keys.F) ||
                 (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) ||
                 (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Back))
             {
-                NoNoEnt = true;
+                blockKeyPress = true;
             }
             else
             {
-                NoNoEnt = false;
+                blockKeyPress = false;
             }
         }
 

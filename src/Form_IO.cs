@@ -9,7 +9,7 @@ namespace HWMUI
     {
         private Form_Parent FormParent;
         bool EVENT_START = false;
-        bool NoNoEnt = false;
+        bool blockKeyPress = false;
         int portIndex;
         bool GPIO_back_value;
 
@@ -66,7 +66,7 @@ namespace HWMUI
         private System.Windows.Forms.PictureBox pictureBox_port2_mode15;
         private System.Windows.Forms.TextBox textBox_IO_port2_config;
         private System.Windows.Forms.Label label_IO_port2_config_0x;
-        private System.Windows.Forms.Label label_IO_port2_config_ontin;
+        private System.Windows.Forms.Label label_IO_port2_config_outin;
         private System.Windows.Forms.TextBox textBox_IO_port2_data;
         private System.Windows.Forms.Label label_IO_port2_set_0x;
         private System.Windows.Forms.Label label_IO_port2_set;

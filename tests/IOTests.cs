@@ -203,14 +203,14 @@ namespace HWMUI.Tests
                 TextBox config = Get<TextBox>("textBox_IO_port1_config");
                 Leave(config, "ff");
                 Assert.Equal("00FF", config.Text);
-                Assert.Equal(0x00FF, Get<int[]>("gpioDirectoin")[0]);
+                Assert.Equal(0x00FF, Get<int[]>("gpioDirection")[0]);
                 Leave(config, "");
                 Assert.Equal("00FF", config.Text);
                 Leave(config, "xyz");
                 Assert.Equal("00FF", config.Text);
                 Leave(config, "1FFFF");
                 Assert.Equal("00FF", config.Text);
-                Assert.Equal(0x00FF, Get<int[]>("gpioDirectoin")[0]);
+                Assert.Equal(0x00FF, Get<int[]>("gpioDirection")[0]);
                 Config(out _, out _, out _, out ushort direction);
                 Assert.Equal(0x1200, direction);
                 // The status box puts back the level word the board read back.

@@ -40,7 +40,7 @@ namespace HWMUI
             this.panel_Overview_RAM = new System.Windows.Forms.Panel();
             this.label_RAMSize = new System.Windows.Forms.Label();
             this.pictureBox_Overview_RAM = new System.Windows.Forms.PictureBox();
-            this.lalabel_RAMSizeDescription = new System.Windows.Forms.Label();
+            this.label_RAMSizeDescription = new System.Windows.Forms.Label();
             this.panel_RAMTitle = new System.Windows.Forms.Panel();
             this.label_RAM = new System.Windows.Forms.Label();
             this.panel_Overview_CPU = new System.Windows.Forms.Panel();
@@ -189,7 +189,7 @@ namespace HWMUI
             this.panel_Overview_RAM.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.panel_Overview_RAM.Controls.Add(this.label_RAMSize);
             this.panel_Overview_RAM.Controls.Add(this.pictureBox_Overview_RAM);
-            this.panel_Overview_RAM.Controls.Add(this.lalabel_RAMSizeDescription);
+            this.panel_Overview_RAM.Controls.Add(this.label_RAMSizeDescription);
             this.panel_Overview_RAM.Controls.Add(this.panel_RAMTitle);
             this.panel_Overview_RAM.Location = new System.Drawing.Point(41, 488);
             this.panel_Overview_RAM.Name = "panel_Overview_RAM";
@@ -219,17 +219,17 @@ namespace HWMUI
             this.pictureBox_Overview_RAM.TabIndex = 85;
             this.pictureBox_Overview_RAM.TabStop = false;
             // 
-            // lalabel_RAMSizeDescription
+            // label_RAMSizeDescription
             // 
-            this.lalabel_RAMSizeDescription.AutoSize = true;
-            this.lalabel_RAMSizeDescription.BackColor = System.Drawing.Color.Transparent;
-            this.lalabel_RAMSizeDescription.Font = new System.Drawing.Font("Arial", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lalabel_RAMSizeDescription.ForeColor = System.Drawing.SystemColors.Window;
-            this.lalabel_RAMSizeDescription.Location = new System.Drawing.Point(240, 48);
-            this.lalabel_RAMSizeDescription.Name = "lalabel_RAMSizeDescription";
-            this.lalabel_RAMSizeDescription.Size = new System.Drawing.Size(60, 16);
-            this.lalabel_RAMSizeDescription.TabIndex = 8;
-            this.lalabel_RAMSizeDescription.Text = "8192MB";
+            this.label_RAMSizeDescription.AutoSize = true;
+            this.label_RAMSizeDescription.BackColor = System.Drawing.Color.Transparent;
+            this.label_RAMSizeDescription.Font = new System.Drawing.Font("Arial", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_RAMSizeDescription.ForeColor = System.Drawing.SystemColors.Window;
+            this.label_RAMSizeDescription.Location = new System.Drawing.Point(240, 48);
+            this.label_RAMSizeDescription.Name = "label_RAMSizeDescription";
+            this.label_RAMSizeDescription.Size = new System.Drawing.Size(60, 16);
+            this.label_RAMSizeDescription.TabIndex = 8;
+            this.label_RAMSizeDescription.Text = "8192MB";
             // 
             // panel_RAMTitle
             // 
@@ -582,7 +582,7 @@ namespace HWMUI
         private System.Windows.Forms.Label label_RAM;
         private System.Windows.Forms.Label label_RAMSize;
         private System.Windows.Forms.PictureBox pictureBox_Overview_RAM;
-        private System.Windows.Forms.Label lalabel_RAMSizeDescription;
+        private System.Windows.Forms.Label label_RAMSizeDescription;
         private System.Windows.Forms.Panel panel_Overview_CPU;
         private System.Windows.Forms.Label label_CPUModel;
         private System.Windows.Forms.Label label_CPUModelDescription;

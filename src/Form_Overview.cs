@@ -12,8 +12,8 @@ namespace HWMUI
     public partial class Form_Overview : Form
     {
         Form_Parent FormParent;
-        Thread UpdateCUPF;
-        Thread UpdateCUPV;
+        Thread UpdateCPUF;
+        Thread UpdateCPUV;
         Thread UpdatePOV;
         private static ManualResetEvent MResetEvent = new ManualResetEvent(true);
 
@@ -58,7 +58,7 @@ namespace HWMUI
             #region RAM info
 
             // The gate is static and shared by all three polling threads; it starts closed here,
-            // so they block until FormOverviewRoutine(0) or a resume opens it.
+            // so they block until the overview page is chosen or a resume opens it.
             MResetEvent.Reset();
             decimal ram_size=0;
             ManagementObjectSearcher Search = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem ");
@@ -69,7 +69,7 @@ namespace HWMUI
                 ram_size = (Convert.ToInt32(result["TotalVisibleMemorySize"]) / 1024M / 1024M);
             }
 
-            lalabel_RAMSizeDescription.Text = Math.Ceiling(ram_size) + ".00" + "GB" + "(" +Math.Round(ram_size,2) + "GB usable" +")";
+            label_RAMSizeDescription.Text = Math.Ceiling(ram_size) + ".00" + "GB" + "(" +Math.Round(ram_size,2) + "GB usable" +")";
             #endregion
 
             #region GPU info
@@ -98,14 +98,14 @@ namespace HWMUI
 
         private void Form_Overview_Load(object sender, EventArgs e)
         {
-            UpdateCUPF = new Thread(UpdateCUPFrquency);
-            UpdateCUPF.Start();
+            UpdateCPUF = new Thread(UpdateCPUFrequency);
+            UpdateCPUF.Start();
 
 
             if (FormParent.ui_cpu_volage == 1)
             {
-                UpdateCUPV = new Thread(UpdateCPUVoltage);
-                UpdateCUPV.Start();
+                UpdateCPUV = new Thread(UpdateCPUVoltage);
+                UpdateCPUV.Start();
             }
 
             UpdatePOV = new Thread(UpdatePowerVoltage);
@@ -115,7 +115,7 @@ namespace HWMUI
         /// <summary>
         /// Polls the CPU ratio once a second while the gate is open and writes the clock label.
         /// </summary>
-        private void UpdateCUPFrquency()
+        private void UpdateCPUFrequency()
         {
             uint ecx = 0, eax = 0;
             OpenLibSys.Ols lib = new OpenLibSys.Ols();
@@ -182,7 +182,7 @@ namespace HWMUI
         /// </summary>
         private void UpdatePowerVoltage()
         {
-            float[] berf = new float[5];
+            float[] voltages = new float[5];
 
             while (UpdatePOV.ThreadState != ThreadState.Stopped && UpdatePOV.ThreadState != ThreadState.Aborted)
             {
@@ -192,7 +192,7 @@ namespace HWMUI
                 {
                     // The five-float buffer is pinned while the native call fills it; index 4
                     // feeds the 3.3 V label and index 3 the 5 V label.
-                    fixed (float* ptr = berf)
+                    fixed (float* ptr = voltages)
                     {
                         if (FormParent.CAPI.getVoltage(ptr))
                         {
@@ -201,7 +201,7 @@ namespace HWMUI
                     }
                 }
 
-                string rail33 = berf[4].ToString("#0.000") + "V", rail5 = berf[3].ToString("#0.000") + "V";
+                string rail33 = voltages[4].ToString("#0.000") + "V", rail5 = voltages[3].ToString("#0.000") + "V";
                 BeginInvoke((MethodInvoker)delegate { label_33VoltageDescription.Text = rail33; label_5VoltageDescription.Text = rail5; });
 
                 Thread.Sleep(1000);
@@ -235,16 +235,16 @@ namespace HWMUI
         private void Form_Overview_FormClosed(object sender, FormClosedEventArgs e)
         {
             SystemEvents.PowerModeChanged -= PowerModeChanged_Overview;
-            UpdateCUPF.Abort();
-            UpdateCUPF.Join();
+            UpdateCPUF.Abort();
+            UpdateCPUF.Join();
             Thread.Sleep(50);
 
             // The voltage thread exists only when ui_cpu_volage is 1, matching the check in
             // Form_Overview_Load.
             if (FormParent.ui_cpu_volage == 1)
             {
-                UpdateCUPV.Abort();
-                UpdateCUPV.Join();
+                UpdateCPUV.Abort();
+                UpdateCPUV.Join();
                 Thread.Sleep(50);
             }
 
@@ -256,11 +256,11 @@ namespace HWMUI
         }
 
         /// <summary>
-        /// Only page 0 lets the polling threads run; any other page blocks them.
+        /// Only the overview page lets the polling threads run; any other page blocks them.
         /// </summary>
         public static void FormOverviewRoutine(int currentPage)
         {
-            if (currentPage == 0)
+            if (currentPage == (int)Form_Parent.UIpage.overview)
             {
                 MResetEvent.Set();
             }

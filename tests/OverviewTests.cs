@@ -43,7 +43,7 @@ namespace HWMUI.Tests
             Assert.Equal("C", Text(overview, "label_MotherDescription"));
             Assert.Equal("HWMUI-BIOS 1.07", Text(overview, "label_MotherBIOSDescription"));
             Assert.Equal("Stand-in CPU @ 2.40GHz", Text(overview, "label_CPUModelDescription"));
-            Assert.Equal("8.00GB(7.91GB usable)", Text(overview, "lalabel_RAMSizeDescription"));
+            Assert.Equal("8.00GB(7.91GB usable)", Text(overview, "label_RAMSizeDescription"));
             Assert.EndsWith("i915 8086:3E9B", Text(overview, "label_GPUModelDescription"));
             Assert.True(fixture.Ui(() => Field<Panel>(overview, "panel_Overview_GPU").Visible));
         }
@@ -123,7 +123,7 @@ namespace HWMUI.Tests
                 Assert.False(Field<Label>(page, "label_CPUVoltageDescription").Visible);
                 Assert.True(Field<Label>(page, "label_CPUClockDescription").Visible);
                 Assert.False(Field<Panel>(page, "panel_Overview_GPU").Visible);
-                Assert.Null(Field<Thread>(page, "UpdateCUPV"));
+                Assert.Null(Field<Thread>(page, "UpdateCPUV"));
                 page.Close();
                 fixture.Parent.ui_pcb_ver = 1;
                 fixture.Parent.ui_cpu_volage = 1;

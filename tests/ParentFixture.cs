@@ -183,7 +183,7 @@ voltages 1.05 1.80 12.10 5.04 3.29
             // Closing the window stops the pages' polling threads.
             Form overview = Parent.listSubForm[(int)Form_Parent.UIpage.overview];
             Form thermal = Parent.listSubForm[(int)Form_Parent.UIpage.thermalctrl];
-            foreach (Thread polling in new[] { Field<Thread>(overview, "UpdateCUPF"), Field<Thread>(overview, "UpdateCUPV"), Field<Thread>(overview, "UpdatePOV"), Field<Thread>(thermal, "UpdateThermal") })
+            foreach (Thread polling in new[] { Field<Thread>(overview, "UpdateCPUF"), Field<Thread>(overview, "UpdateCPUV"), Field<Thread>(overview, "UpdatePOV"), Field<Thread>(thermal, "UpdateThermal") })
                 Assert.False(polling.IsAlive);
         }
     }

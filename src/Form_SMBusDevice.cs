@@ -15,7 +15,7 @@ namespace HWMUI
         /// In each of these pairs, index 0 holds the value just parsed from a field. Bus_data[1]
         /// holds the last byte written or read successfully, and that is what the data field shows.
         /// </summary>
-        int[] Slave_Adderss = new int[2];
+        int[] Slave_Address = new int[2];
         int[] Register = new int[2];
         int[] Bus_data = new int[2];
 
@@ -23,7 +23,7 @@ namespace HWMUI
         /// Set on KeyDown and read by the KeyPress that follows it. When true, KeyPress swallows
         /// the character so it never reaches the text box.
         /// </summary>
-        bool NoNoEnt;
+        bool blockKeyPress;
         bool WrLeave;
 
         Form_Parent FormParent;
@@ -84,7 +84,7 @@ namespace HWMUI
         {
             if (Control.ModifierKeys == Keys.Shift)
             {
-                NoNoEnt = true;
+                blockKeyPress = true;
                 return;
             }
             if (
@@ -93,21 +93,21 @@ namespace HWMUI
                 (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) ||
                 (e.KeyCode == Keys.Back))
             {
-                NoNoEnt = false;
+                blockKeyPress = false;
                 return;
             }
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
         private void textBox_Address_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = NoNoEnt;
+            e.Handled = blockKeyPress;
         }
 
         private void textBox_Register_KeyDown(object sender, KeyEventArgs e)
         {
             if (Control.ModifierKeys == Keys.Shift)
             {
-                NoNoEnt = true;
+                blockKeyPress = true;
                 return;
             }
             if (
@@ -116,14 +116,14 @@ namespace HWMUI
                 (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) ||
                 (e.KeyCode == Keys.Back))
             {
-                NoNoEnt = false;
+                blockKeyPress = false;
                 return;
             }
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
         private void textBox_Register_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = NoNoEnt;
+            e.Handled = blockKeyPress;
         }
 
         /// <summary>
@@ -131,18 +131,18 @@ namespace HWMUI
         /// </summary>
         private void textBox_Register_KeyUp(object sender, KeyEventArgs e)
         {
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
         private void textBox_Address_KeyUp(object sender, KeyEventArgs e)
         {
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
 
         private void textBox_Data_KeyDown(object sender, KeyEventArgs e)
         {
             if (Control.ModifierKeys == Keys.Shift)
             {
-                NoNoEnt = true;
+                blockKeyPress = true;
                 return;
             }
             if (
@@ -151,19 +151,19 @@ namespace HWMUI
                 (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) ||
                 (e.KeyCode == Keys.Back))
             {
-                NoNoEnt = false;
+                blockKeyPress = false;
                 return;
             }
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
         private void textBox_Data_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = NoNoEnt;
+            e.Handled = blockKeyPress;
         }
 
         private void textBox_Data_KeyUp(object sender, KeyEventArgs e)
         {
-            NoNoEnt = true;
+            blockKeyPress = true;
         }
 
         private void pictureBox_SMBusWrite_Click(object sender, EventArgs e)
@@ -172,11 +172,11 @@ namespace HWMUI
             if (WrLeave)
                 return;
 
-            int address = Slave_Adderss[0];
+            int address = Slave_Address[0];
             // Each field is parsed in turn, and the first invalid field stops the write before the
             // bus is touched.
             if (TryHexTxt_SMBUS(textBox_Address, ref address, "X2"))
-                Slave_Adderss[0] = address;
+                Slave_Address[0] = address;
             else
                 return;
 
@@ -195,7 +195,7 @@ namespace HWMUI
             try
             {
                 // The casts cannot lose bits, because each value was checked to lie in 0..255.
-                if (FormParent.CAPI.SMB_WRITE((byte)Slave_Adderss[0], (byte)Register[0], (byte)Bus_data[0]))
+                if (FormParent.CAPI.SMB_WRITE((byte)Slave_Address[0], (byte)Register[0], (byte)Bus_data[0]))
                 {
                     // Bus_data[1] is updated only when the device accepts the write. On a false
                     // return or an exception, the data field reverts to the last good byte.
@@ -208,7 +208,7 @@ namespace HWMUI
             }
             // All three fields are rewritten in two-digit hex. For example, a typed "a" shows as
             // "0A".
-            textBox_Address.Text = Slave_Adderss[0].ToString("X2");
+            textBox_Address.Text = Slave_Address[0].ToString("X2");
             textBox_Register.Text = Register[0].ToString("X2");
             textBox_Data.Text = Bus_data[1].ToString("X2");
             WrLeave = false;
@@ -219,9 +219,9 @@ namespace HWMUI
             byte data = 0;
             if (WrLeave)
                 return;
-            int address = Slave_Adderss[0];
+            int address = Slave_Address[0];
             if (TryHexTxt_SMBUS(textBox_Address, ref address, "X2"))
-                Slave_Adderss[0] = address;
+                Slave_Address[0] = address;
             else
                 return;
             int register = Register[0];
@@ -233,7 +233,7 @@ namespace HWMUI
                 return;
             try
             {
-                if (FormParent.CAPI.SMB_READ((byte)Slave_Adderss[0], (byte)Register[0], &data))
+                if (FormParent.CAPI.SMB_READ((byte)Slave_Address[0], (byte)Register[0], &data))
                 {
                     // On failure, data stays unused and the field shows the previous Bus_data[1].
                     Bus_data[1] = data;
@@ -243,7 +243,7 @@ namespace HWMUI
             {
                 MessageBox.Show("SMBUS read error!");
             }
-            textBox_Address.Text = Slave_Adderss[0].ToString("X2");
+            textBox_Address.Text = Slave_Address[0].ToString("X2");
             textBox_Register.Text = Register[0].ToString("X2");
             textBox_Data.Text = Bus_data[1].ToString("X2");
             WrLeave = false;

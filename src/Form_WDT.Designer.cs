@@ -40,7 +40,7 @@ namespace HWMUI
             this.label_WDTCount = new System.Windows.Forms.Label();
             this.panel_WDT_setting_title = new System.Windows.Forms.Panel();
             this.label_WDTTitle = new System.Windows.Forms.Label();
-            this.labe_wdt_Numl = new System.Windows.Forms.Label();
+            this.label_wdt_Num = new System.Windows.Forms.Label();
             this.pictureBox_cover_bar = new System.Windows.Forms.PictureBox();
             this.WDT = new System.Windows.Forms.Timer(this.components);
             this.label_WDT = new System.Windows.Forms.Label();
@@ -60,7 +60,7 @@ namespace HWMUI
             this.panel13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.panel13.Controls.Add(this.pictureBox_cover_bar);
             this.panel13.Controls.Add(this.colorfulProgressBar_WDT);
-            this.panel13.Controls.Add(this.labe_wdt_Numl);
+            this.panel13.Controls.Add(this.label_wdt_Num);
             this.panel13.Controls.Add(this.label_WDTCountRange);
             this.panel13.Controls.Add(this.pictureBox_WDTStop);
             this.panel13.Controls.Add(this.pictureBox_WDTStart);
@@ -132,7 +132,7 @@ namespace HWMUI
             0,
             0,
             0});
-            this.numericUpDown_timer.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.numericUpDown_timer.ValueChanged += new System.EventHandler(this.numericUpDown_timer_ValueChanged);
             // 
             // label_WDTStatus
             // 
@@ -191,16 +191,16 @@ namespace HWMUI
             this.label_WDTTitle.TabIndex = 87;
             this.label_WDTTitle.Text = "Setting";
             // 
-            // labe_wdt_Numl
+            // label_wdt_Num
             // 
-            this.labe_wdt_Numl.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labe_wdt_Numl.ForeColor = System.Drawing.Color.White;
-            this.labe_wdt_Numl.Location = new System.Drawing.Point(65, 158);
-            this.labe_wdt_Numl.Name = "labe_wdt_Numl";
-            this.labe_wdt_Numl.Size = new System.Drawing.Size(151, 23);
-            this.labe_wdt_Numl.TabIndex = 87;
-            this.labe_wdt_Numl.Text = "1";
-            this.labe_wdt_Numl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label_wdt_Num.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_wdt_Num.ForeColor = System.Drawing.Color.White;
+            this.label_wdt_Num.Location = new System.Drawing.Point(65, 158);
+            this.label_wdt_Num.Name = "label_wdt_Num";
+            this.label_wdt_Num.Size = new System.Drawing.Size(151, 23);
+            this.label_wdt_Num.TabIndex = 87;
+            this.label_wdt_Num.Text = "1";
+            this.label_wdt_Num.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // pictureBox_cover_bar
             // 
@@ -283,6 +283,6 @@ namespace HWMUI
         private System.Windows.Forms.PictureBox pictureBox_WDTStart;
         private System.Windows.Forms.Panel panel_WDT_setting_title;
         private System.Windows.Forms.Label label_WDTCountRange;
-        private System.Windows.Forms.Label labe_wdt_Numl;
+        private System.Windows.Forms.Label label_wdt_Num;
     }
 }

@@ -40,8 +40,8 @@ namespace HWMUI
                 return cp;
             }
         }
-        // NumericUpDown1
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        // NumericUpDown timer
+        private void numericUpDown_timer_ValueChanged(object sender, EventArgs e)
         {
             if (pictureBox_cover_bar.Visible == false)
             {
@@ -49,7 +49,7 @@ namespace HWMUI
             }
             // Maximum is set before Value so the new value always lies inside the bar's range.
             this.colorfulProgressBar_WDT.Maximum = Decimal.ToInt32(this.numericUpDown_timer.Value);
-            this.labe_wdt_Numl.Text = this.numericUpDown_timer.Value.ToString();
+            this.label_wdt_Num.Text = this.numericUpDown_timer.Value.ToString();
             this.colorfulProgressBar_WDT.Value = Decimal.ToInt32(this.numericUpDown_timer.Value);
         }
 
@@ -72,7 +72,7 @@ namespace HWMUI
             {
                 // A one-second countdown reaches this branch almost at once, so the bar is
                 // revealed here too.
-                if (System.Convert.ToDouble(numericUpDown_timer.Value) == 1)
+                if (numericUpDown_timer.Value == 1)
                 {
                     this.pictureBox_cover_bar.Visible = false;
                     this.colorfulProgressBar_WDT.Visible = true;
@@ -88,7 +88,7 @@ namespace HWMUI
                 WDT.Stop();
             }
 
-            labe_wdt_Numl.Text = System.Convert.ToString(WatchdogTimer);
+            label_wdt_Num.Text = System.Convert.ToString(WatchdogTimer);
             this.colorfulProgressBar_WDT.Value = WatchdogTimer;
         }
 
@@ -98,7 +98,7 @@ namespace HWMUI
 
             WatchdogTimer = Decimal.ToInt32(this.numericUpDown_timer.Value);
             this.colorfulProgressBar_WDT.Value = Decimal.ToInt32(this.numericUpDown_timer.Value);
-            labe_wdt_Numl.Text = this.numericUpDown_timer.Value.ToString();
+            label_wdt_Num.Text = this.numericUpDown_timer.Value.ToString();
             numericUpDown_timer.Enabled = false;
             label_WDTStatus.Visible = false;
             pictureBox_WDTStop.Enabled = true;
@@ -168,7 +168,7 @@ namespace HWMUI
         {
             // The value saved for resume is one less than the count on screen, so a display of 30
             // re-arms the watchdog with 29 seconds.
-            WatchdogTimer_temp = Convert.ToInt32((labe_wdt_Numl.Text)) - 1;
+            WatchdogTimer_temp = Convert.ToInt32(label_wdt_Num.Text) - 1;
         }
 
         private void LoadWDT_Cnt()

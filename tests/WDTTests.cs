@@ -54,7 +54,7 @@ namespace HWMUI.Tests
                 Get<NumericUpDown>("numericUpDown_timer").Value = 30;
                 Assert.Equal(30, Get<ColorfulProgressBar>("colorfulProgressBar_WDT").Maximum);
                 Assert.Equal(30, Get<ColorfulProgressBar>("colorfulProgressBar_WDT").Value);
-                Assert.Equal("30", Get<Label>("labe_wdt_Numl").Text);
+                Assert.Equal("30", Get<Label>("label_wdt_Num").Text);
             });
         }
 
@@ -69,14 +69,14 @@ namespace HWMUI.Tests
                 Assert.False(Get<PictureBox>("pictureBox_WDTStart").Enabled);
                 Assert.True(Get<Timer>("WDT").Enabled);
                 Tick();
-                Assert.Equal("2", Get<Label>("labe_wdt_Numl").Text);
+                Assert.Equal("2", Get<Label>("label_wdt_Num").Text);
                 Tick();
                 Tick();
-                Assert.Equal("0", Get<Label>("labe_wdt_Numl").Text);
+                Assert.Equal("0", Get<Label>("label_wdt_Num").Text);
                 Assert.True(Get<Timer>("WDT").Enabled);
                 Tick();
                 Assert.Equal("Watch Dog Reset", Get<Label>("label_WDTStatus").Text);
-                Assert.Equal("0", Get<Label>("labe_wdt_Numl").Text);
+                Assert.Equal("0", Get<Label>("label_wdt_Num").Text);
                 Assert.True(Get<PictureBox>("pictureBox_WDTStart").Enabled);
                 Assert.False(Get<Timer>("WDT").Enabled);
             });

@@ -232,7 +232,7 @@ namespace HWMUI
                 // The mask is the inverse of the mode, cut to the low four bits for the
                 // controller and the cache. Example: mode 0x05 gives ~0x05 = 0xFA, kept as 0x0A.
                 mask = (byte)(~mode & 0x0F);
-                FormParent.CAPI.SetPOEConfig(activeDevice, mode, (byte)(mask & 0x0F));
+                FormParent.CAPI.SetPOEConfig(activeDevice, mode, mask);
                 byte powerstatus;
                 // Whichever way the mode changes, the port's power bit is set, so a port leaving
                 // or entering auto starts powered on. The cache is updated only after both writes.

@@ -182,7 +182,7 @@ namespace HWMUI
             byte Term = 0;
 
             listPictureBoxUART[port].BackgroundImage = listUARTImage[mode];
-            COMMode_tmp[port] = (byte)mode;
+            COMMode_tmp[port] = mode;
 
             if (mode == (byte)UARTMode.RS422_5WIRE || mode == (byte)UARTMode.RS422_9WIRE || mode == (byte)UARTMode.RS485)
             {
@@ -191,7 +191,7 @@ namespace HWMUI
                 // later resume.
                 Term = (byte)(listCheckBoxTerm[port].Checked ? 1 : 0);
                 listCheckBoxTerm[port].Visible = true;
-                COMTerm_tmp[port] = (byte)Term;
+                COMTerm_tmp[port] = Term;
             }
             else
             {
@@ -217,8 +217,8 @@ namespace HWMUI
             }
             Term = (byte)(listCheckBoxTerm[port].Checked ? 1:0);
 
-            COMMode_tmp[port] = (byte)mode;
-            COMTerm_tmp[port] = (byte)Term;
+            COMMode_tmp[port] = mode;
+            COMTerm_tmp[port] = Term;
             FormParent.CAPI.setCOMPORTmode(port, mode, Term);
         }
 

@@ -205,13 +205,13 @@ namespace HWMUI
             // Termination checkboxes reuse the Tag scheme with 5 as the second digit; only the
             // port digit is read, so Tag "25" gives port 2.
             byte port = (byte)(Convert.ToInt32(((CheckBox)sender).Tag) / 10);
-            byte mode = 1;  // default RS422_5WIRE
+            byte mode = (byte)UARTMode.RS422_5WIRE;
             byte Term;
 
             // Only modes 1 to 3 can carry termination, so RS232 and loopback are never searched.
             // If none of those three is checked, mode stays at RS422_5WIRE and that is what gets
             // sent to the board.
-            for (byte modeTmp = 1; modeTmp < (byte)UARTMode.LOOPBACK; modeTmp++)
+            for (byte modeTmp = (byte)UARTMode.RS422_5WIRE; modeTmp < (byte)UARTMode.LOOPBACK; modeTmp++)
             {
                 if (listListRadiobutton[modeTmp][port].Checked) { mode = modeTmp; break; }
             }

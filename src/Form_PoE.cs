@@ -142,26 +142,7 @@ namespace HWMUI
                 if (activedevicenum > 0)
                 {
                     this.listRadioButtonPoEDevice[activeDevice].Checked = true;
-                    for (var i = 0; i < 4; i++)
-                    {
-                        // Bit i of the mode byte is port i+1; a set bit means automatic. Example:
-                        // mode 15 (0x0F) puts all four ports in auto, mode 5 (0x05) puts ports 1
-                        // and 3 in auto.
-                        if ((activemode & (1 << i)) > 0)
-                        {
-                            this.listPictureBoxPoEMode[i].Image = Resources.Set_Auto;
-                            // An automatic port cannot be switched by hand, so its power button is
-                            // disabled and shown as on.
-                            this.listPictureBoxPoEPower[i].Enabled = false;
-                            this.listPictureBoxPoEPower[i].Image = Resources.Set_On;
-                        }
-                        else
-                        {
-                            this.listPictureBoxPoEMode[i].Image = Resources.Set_Manual;
-                            this.listPictureBoxPoEPower[i].Enabled = true;
-                            this.listPictureBoxPoEPower[i].Image = ((powerstatus & (1 << i)) > 0) ? Resources.Set_On : Resources.Set_Off;
-                        }
-                    }
+                    drawPoEPorts(activemode, powerstatus);
                 }
                 else
                 {
@@ -297,11 +278,23 @@ namespace HWMUI
             // Selecting another device changes the target of later clicks, and the ports are
             // redrawn from that device's cached state.
             this.activeDevice = Convert.ToByte(((RadioButton)sender).Tag);
+            drawPoEPorts(poeDevice[activeDevice].mode, poeDevice[activeDevice].powerStatus);
+        }
+        /// <summary>
+        /// Draws the four ports from a device's mode and power bytes.
+        /// </summary>
+        private void drawPoEPorts(byte mode, byte powerStatus)
+        {
             for (var i = 0; i < 4; i++)
             {
-                if ((poeDevice[activeDevice].mode & (1 << i)) > 0)
+                // Bit i of the mode byte is port i+1; a set bit means automatic. Example:
+                // mode 15 (0x0F) puts all four ports in auto, mode 5 (0x05) puts ports 1
+                // and 3 in auto.
+                if ((mode & (1 << i)) > 0)
                 {
                     this.listPictureBoxPoEMode[i].Image = Resources.Set_Auto;
+                    // An automatic port cannot be switched by hand, so its power button is
+                    // disabled and shown as on.
                     this.listPictureBoxPoEPower[i].Enabled = false;
                     this.listPictureBoxPoEPower[i].Image = Resources.Set_On;
                 }
@@ -309,7 +302,7 @@ namespace HWMUI
                 {
                     this.listPictureBoxPoEMode[i].Image = Resources.Set_Manual;
                     this.listPictureBoxPoEPower[i].Enabled = true;
-                    this.listPictureBoxPoEPower[i].Image = ((poeDevice[activeDevice].powerStatus & (1 << i)) > 0) ? Resources.Set_On : Resources.Set_Off;
+                    this.listPictureBoxPoEPower[i].Image = ((powerStatus & (1 << i)) > 0) ? Resources.Set_On : Resources.Set_Off;
                 }
             }
         }
